@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace ptableObject
+{
+    public interface IGameEvent<T> : dIntGameEvent
+    {
+        /// <summary>
+        /// Listeners are keyed by a uint, and both methods return a list of cameras.
+        /// </summary>
+        List<Camera> AddListener(uint lizer);
+        List<Camera> RemoveListener(uint lizer);
+    }
+}

@@ -1,0 +1,11 @@
+using ptableObject;
+using UnityEngine;
+
+namespace ptableObject
+{
+    public class aryFormatter
+    {
+        public ax Responce;
+        public itySerializableVector2DataEvent cq;
+    }
+}

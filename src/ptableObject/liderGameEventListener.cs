@@ -1,0 +1,11 @@
+using ptableObject;
+using UnityEngine;
+
+namespace ptableObject
+{
+    public class liderGameEventListener
+    {
+        public alizableVector4CollectionEvent Responce;
+        public derSpriteEvent cr;
+    }
+}
