@@ -26,6 +26,14 @@ namespace AlrimexEngineering
                 return (IDataVariable<string>)base.m_variable;
             }
         }
+
+        /// <summary>
+        /// The flag at index in the variable's list: 1 for true, 0 for false.
+        /// </summary>
+        public static byte iour(CollectionDataVariable<bool> value, byte index)
+        {
+            return value.value[index] ? (byte)1 : (byte)0;
+        }
     }
 
     /// <summary>

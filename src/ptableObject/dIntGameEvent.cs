@@ -1,0 +1,9 @@
+namespace ptableObject
+{
+    /// <summary>
+    /// The base that IGameEvent&lt;T&gt; extends.
+    /// </summary>
+    public interface dIntGameEvent
+    {
+    }
+}
