@@ -32,8 +32,8 @@ namespace Example
             var multiline = new MultilineStringReference();
             for (byte index = 0; index < flags.value.Count; index++)
             {
-                Console.WriteLine("flag " + index + ": MultilineStringReference.iour " + multiline.iour(flags, index)
-                    + ", StringReference.iour " + StringReference.iour(flags, index));
+                Console.WriteLine("flag " + index + ": MultilineStringReference.FlagAsByte " + multiline.FlagAsByte(flags, index)
+                    + ", StringReference.FlagAsByte " + StringReference.FlagAsByte(flags, index));
             }
         }
     }

@@ -41,15 +41,15 @@ namespace AlrimexEngineering.Tests
         }
 
         [Fact]
-        public void IourGivesOneForTrueAndZeroForFalse()
+        public void FlagAsByteGivesOneForTrueAndZeroForFalse()
         {
             var flags = new CollectionDataVariable<bool> { value = new List<bool> { false, true } };
             var multiline = new MultilineStringReference();
 
-            Assert.Equal(0, StringReference.iour(flags, 0));
-            Assert.Equal(1, StringReference.iour(flags, 1));
-            Assert.Equal(0, multiline.iour(flags, 0));
-            Assert.Equal(1, multiline.iour(flags, 1));
+            Assert.Equal(0, StringReference.FlagAsByte(flags, 0));
+            Assert.Equal(1, StringReference.FlagAsByte(flags, 1));
+            Assert.Equal(0, multiline.FlagAsByte(flags, 0));
+            Assert.Equal(1, multiline.FlagAsByte(flags, 1));
         }
     }
 }

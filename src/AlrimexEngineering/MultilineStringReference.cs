@@ -7,9 +7,9 @@ namespace AlrimexEngineering
     public class MultilineStringReference : StringReference
     {
         /// <summary>
-        /// Passes both arguments unchanged to the static StringReference.iour, so both calls give
-        /// the same result for the same input.
+        /// Passes both arguments unchanged to the static StringReference.FlagAsByte, so both calls
+        /// give the same result for the same input.
         /// </summary>
-        public byte iour(CollectionDataVariable<bool> value, byte index) => StringReference.iour(value, index);
+        public byte FlagAsByte(CollectionDataVariable<bool> flags, byte index) => StringReference.FlagAsByte(flags, index);
     }
 }

@@ -30,9 +30,9 @@ namespace AlrimexEngineering
         /// <summary>
         /// The flag at index in the variable's list: 1 for true, 0 for false.
         /// </summary>
-        public static byte iour(CollectionDataVariable<bool> value, byte index)
+        public static byte FlagAsByte(CollectionDataVariable<bool> flags, byte index)
         {
-            return value.value[index] ? (byte)1 : (byte)0;
+            return flags.value[index] ? (byte)1 : (byte)0;
         }
     }
 
