@@ -8,7 +8,7 @@ namespace ptableObject
         /// <summary>
         /// Listeners are keyed by a uint, and both methods return a list of cameras.
         /// </summary>
-        List<Camera> AddListener(uint lizer);
-        List<Camera> RemoveListener(uint lizer);
+        List<Camera> AddListener(uint listenerKey);
+        List<Camera> RemoveListener(uint listenerKey);
     }
 }
